@@ -1,0 +1,18 @@
+using System.ComponentModel;
+
+namespace Slps.Runtime.Installer
+{
+  /// <summary>
+  /// Lets installer tools find and run this class during setup.
+  /// </summary>
+  [RunInstaller(true)]
+  public class MasterPermutationInstaller : global::Slps.Licensing.Installation.PermutationInstallerBase
+  {
+    /// <summary>
+    /// The cast selects the base constructor's string overload for null.
+    /// </summary>
+    public MasterPermutationInstaller() : base((string)null)
+    {
+    }
+  }
+}

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using Slps.Licensing.Installation;
 
 namespace Slps.Runtime.Installer
 {
@@ -6,7 +7,7 @@ namespace Slps.Runtime.Installer
   /// Lets installer tools find and run this class during setup.
   /// </summary>
   [RunInstaller(true)]
-  public class MasterPermutationInstaller : global::Slps.Licensing.Installation.PermutationInstallerBase
+  public class MasterPermutationInstaller : PermutationInstallerBase
   {
     /// <summary>
     /// The cast selects the base constructor's string overload for null.
